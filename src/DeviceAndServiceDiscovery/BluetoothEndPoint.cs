@@ -102,24 +102,24 @@ namespace DeviceAndServiceDiscovery
             SocketAddress socketAddress = new SocketAddress(AddressFamily.Unspecified, 30);
 
             socketAddress[0] = 32;
-            byte[] tmp = BitConverter.GetBytes(this.address.Address);
+            byte[] addressBytes = BitConverter.GetBytes(this.address.Address);
 
-            for (int iter = 0; iter < tmp.Length; iter++)
+            for (int iter = 0; iter < addressBytes.Length; iter++)
             {
-                socketAddress[2 + iter] = tmp[iter];
+                socketAddress[2 + iter] = addressBytes[iter];
             }
 
-            byte[] tmp2 = this.servClassGuid.ToByteArray();
+            byte[] serviceClassGuidBytes = this.servClassGuid.ToByteArray();
 
             for (int iter = 0; iter < 16; iter++)
             {
-                socketAddress[10 + iter] = tmp2[iter];
+                socketAddress[10 + iter] = serviceClassGuidBytes[iter];
             }
 
-            byte[] tmp3 = BitConverter.GetBytes(this.portNo);
+            byte[] portBytes = BitConverter.GetBytes(this.portNo);
             for (int iter = 0; iter < 4; iter++)
             {
-                socketAddress[26 + iter] = tmp3[iter];
+                socketAddress[26 + iter] = portBytes[iter];
             }
             return socketAddress;
         }
