@@ -111,13 +111,13 @@ namespace DeviceAndServiceDiscovery
 
             byte[] serviceClassGuidBytes = this.servClassGuid.ToByteArray();
 
-            for (int iter = 0; iter < 16; iter++)
+            for (int iter = 0; iter < serviceClassGuidBytes.Length; iter++)
             {
                 socketAddress[10 + iter] = serviceClassGuidBytes[iter];
             }
 
             byte[] portBytes = BitConverter.GetBytes(this.portNo);
-            for (int iter = 0; iter < 4; iter++)
+            for (int iter = 0; iter < portBytes.Length; iter++)
             {
                 socketAddress[26 + iter] = portBytes[iter];
             }
@@ -133,20 +133,20 @@ namespace DeviceAndServiceDiscovery
         {
             // Deserialize the given EndPoint to ConnectionTarget.
             byte[] deviceAddTemp = new byte[8];
-            for (int iter = 0; iter < 8; iter++)
+            for (int iter = 0; iter < deviceAddTemp.Length; iter++)
             {
                 deviceAddTemp[iter] = socketAddress[2 + iter];
             }
 
             byte[] serviceClassGuidTemp = new byte[16];
-            for (int iter = 0; iter < 16; iter++)
+            for (int iter = 0; iter < serviceClassGuidTemp.Length; iter++)
             {
                 serviceClassGuidTemp[iter] = socketAddress[10 + iter];
             }
 
             Guid serviceClassGuid = new Guid(serviceClassGuidTemp);
             byte[] portTemp = new byte[4];
-            for (int iter = 0; iter < 4; iter++)
+            for (int iter = 0; iter < portTemp.Length; iter++)
             {
                 portTemp[iter] = socketAddress[26 + iter];
             }
