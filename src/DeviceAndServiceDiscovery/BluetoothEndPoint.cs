@@ -18,7 +18,7 @@ namespace DeviceAndServiceDiscovery
         /// <summary>
         /// The GUID of the service to connect with.
         /// </summary>
-        private System.Guid servClassGuid;
+        private Guid servClassGuid;
 
         /// <summary>
         /// The port number to connect with.
